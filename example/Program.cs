@@ -12,8 +12,8 @@ namespace CheckCruise.Example
     public static class Program
     {
         /// <summary>
-        /// Returns 0 when the report is written, and 1 when the file is open elsewhere or cannot
-        /// be written, in which case nothing is written.
+        /// Returns 0 when the report is written, 1 when the file is open elsewhere or cannot be
+        /// written, in which case nothing is written, and 2 without exactly one argument.
         /// </summary>
         public static int Main(string[] args)
         {
