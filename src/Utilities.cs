@@ -15,7 +15,6 @@ namespace CheckCruise
         public static StringBuilder FormatField(float fieldToFormat, String formatOfField)
         {
             StringBuilder fieldBuilder = new StringBuilder();
-            fieldBuilder.Remove(0, fieldBuilder.Length);
             // The value is passed as argument {0}, so formatOfField must reference only index 0.
             // With "{0,8:F2}", 3.14159 becomes "    3.14".
             fieldBuilder.AppendFormat(formatOfField, fieldToFormat);
@@ -26,21 +25,18 @@ namespace CheckCruise
         public static StringBuilder FormatField(double fieldToFormat, String formatOfField)
         {
             StringBuilder fieldBuilder = new StringBuilder();
-            fieldBuilder.Remove(0, fieldBuilder.Length);
             fieldBuilder.AppendFormat(formatOfField, fieldToFormat);
             return fieldBuilder;
         }
         public static StringBuilder FormatField(long fieldToFormat, String formatOfField)
         {
             StringBuilder fieldBuilder = new StringBuilder();
-            fieldBuilder.Remove(0, fieldBuilder.Length);
             fieldBuilder.AppendFormat(formatOfField, fieldToFormat);
             return fieldBuilder;
         }
         public static StringBuilder FormatField(int fieldToFormat, String formatOfField)
         {
             StringBuilder fieldBuilder = new StringBuilder();
-            fieldBuilder.Remove(0, fieldBuilder.Length);
             fieldBuilder.AppendFormat(formatOfField, fieldToFormat);
             return fieldBuilder;
         }
